@@ -11,6 +11,9 @@ namespace SymeVex.Gosen_G12
 	[BepInDependency(OtherLoader.OtherLoader.ModGuid)]
 	public partial class Gosen_G12Plugin : BaseUnityPlugin
 	{
+		public const string ModGuid = "SymeVex.Gosen_G12", ModName = "Gosen_G12", ModVer = "1.0.0";
+		internal new static BepInEx.Logging.ManualLogSource Logger;
+
 		private void Awake()
 		{
 			Logger = base.Logger;
